@@ -77,7 +77,7 @@ namespace DCTMBookmark
             this.EC.TabIndex = 1;
             this.EC.Text = "PWCollab EC";
             this.EC.UseVisualStyleBackColor = true;
-            this.EC.CheckedChanged += new System.EventHandler(this.EC_CheckedChanged_1);
+            this.EC.CheckedChanged += new System.EventHandler(this.EC_CheckedChanged);
             // 
             // NonEC
             // 
@@ -117,7 +117,7 @@ namespace DCTMBookmark
             this.JOK.TabIndex = 3;
             this.JOK.Text = "OK\r\n";
             this.JOK.UseVisualStyleBackColor = true;
-            this.JOK.Click += new System.EventHandler(this.button1_Click);
+            this.JOK.Click += new System.EventHandler(this.JOK_Click);
             // 
             // JCancel
             // 
@@ -154,7 +154,7 @@ namespace DCTMBookmark
             this.IE.TabIndex = 1;
             this.IE.Text = "IE Bookmark";
             this.IE.UseVisualStyleBackColor = true;
-            this.IE.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.IE.CheckedChanged += new System.EventHandler(this.IE_CheckedChanged);
             // 
             // Desktop
             // 
@@ -166,7 +166,7 @@ namespace DCTMBookmark
             this.Desktop.TabIndex = 0;
             this.Desktop.Text = "Desktop";
             this.Desktop.UseVisualStyleBackColor = true;
-            this.Desktop.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_1);
+            this.Desktop.CheckedChanged += new System.EventHandler(this.Desktop_CheckedChanged);
             // 
             // JClose
             // 
@@ -179,7 +179,7 @@ namespace DCTMBookmark
             this.JClose.Text = "Close";
             this.JClose.UseVisualStyleBackColor = true;
             this.JClose.Visible = false;
-            this.JClose.Click += new System.EventHandler(this.button1_Click_1);
+            this.JClose.Click += new System.EventHandler(this.JClose_Click);
             // 
             // pictureBox1
             // 
@@ -208,7 +208,7 @@ namespace DCTMBookmark
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "JBookmark";
             this.Text = "Documentum Bookmark Creator";
-            this.Load += new System.EventHandler(this.JForm_Load);
+            this.Load += new System.EventHandler(this.JBookmark_Load);
             this.JGroupBox1.ResumeLayout(false);
             this.JGroupBox1.PerformLayout();
             this.JGroupBox2.ResumeLayout(false);

@@ -22,7 +22,7 @@ namespace DCTMBookmark
         /// </summary>
         /// <param name="sender">Default param - Not used</param>
         /// <param name="e">Default param - Not used</param>
-        private void JForm_Load(object sender, EventArgs e)
+        private void JBookmark_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -35,7 +35,7 @@ namespace DCTMBookmark
         /// </summary>
         /// <param name="sender">Default param - Not used</param>
         /// <param name="e">Default param - Not used</param>
-        private void button1_Click(object sender, EventArgs e)
+        private void JOK_Click(object sender, EventArgs e)
         {
             this.JOK.Enabled = false;
             this.JCancel.Enabled = false;
@@ -56,7 +56,7 @@ namespace DCTMBookmark
         /// </summary>
         /// <param name="sender">Default param - Not used</param>
         /// <param name="e">Default param - Not used</param>
-        private void checkBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void Desktop_CheckedChanged(object sender, EventArgs e)
         {
             this.enableOK();
         }
@@ -67,7 +67,7 @@ namespace DCTMBookmark
         /// </summary>
         /// <param name="sender">Default param - Not used</param>
         /// <param name="e">Default param - Not used</param>
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void IE_CheckedChanged(object sender, EventArgs e)
         {
             this.enableOK();
         }
@@ -78,7 +78,7 @@ namespace DCTMBookmark
         /// </summary>
         /// <param name="sender">Default param - Not used</param>
         /// <param name="e">Default param - Not used</param>
-        private void button1_Click_1(object sender, EventArgs e)
+        private void JClose_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
@@ -111,7 +111,7 @@ namespace DCTMBookmark
         /// </summary>
         /// <param name="sender">Default param - Not used</param>
         /// <param name="e">Default param - Not used</param>
-        private void EC_CheckedChanged_1(object sender, EventArgs e)
+        private void EC_CheckedChanged(object sender, EventArgs e)
         {
             this.enableOK();
         }
