@@ -117,8 +117,8 @@ namespace DCTMBookmark
             this.label.Visible = true;
             this.progressBar.Visible = true;
 
-            this.GetStatusUpdateCalculated();
-            this.GetPathsDerived();
+            this.CalculateStatusUpdateGradient();
+            this.DerivePaths();
         }
 
 
@@ -127,7 +127,7 @@ namespace DCTMBookmark
         /// </summary>
         /// <param name="statusTxt">Update Text to be displayed</param>
         /// <param name="type">Info, Success, Error, ErrorEnd</param>
-        private void GetStatusUpdated(string statusTxt, string type)
+        private void UpdateStatus(string statusTxt, string type)
         {
             this.progressBar.Increment(this.statusUpdateGradient);
             this.label.Text = statusTxt;
@@ -160,7 +160,7 @@ namespace DCTMBookmark
         /// <summary>
         /// Calculate the increment/decrement index for the status updates
         /// </summary>
-        private void GetStatusUpdateCalculated()
+        private void CalculateStatusUpdateGradient()
         {
             int heavyTasks = 3;
             if (this.isNonEC && this.isDesktop) { heavyTasks++; }
@@ -175,9 +175,9 @@ namespace DCTMBookmark
         /// <summary>
         /// Initialize directory paths for the local setup
         /// </summary>
-        private void GetPathsDerived()
+        private void DerivePaths()
         {
-            this.GetStatusUpdated("Initializing Paths", "Info");
+            this.UpdateStatus("Initializing Paths", "Info");
             this.desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             this.ieFavPath = Environment.GetFolderPath(Environment.SpecialFolder.Favorites);
             this.myPicFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
@@ -199,7 +199,7 @@ namespace DCTMBookmark
             }
             catch
             {
-                this.GetStatusUpdated("Error Checking Existing files", "Error");
+                this.UpdateStatus("Error Checking Existing files", "Error");
                 throw;
             }
 
@@ -215,16 +215,16 @@ namespace DCTMBookmark
 
                 FileStream output = File.Open(copiedLogoFileLoc, FileMode.CreateNew);
 
-                this.GetStatusUpdated("Extracting Icon", "Info");
+                this.UpdateStatus("Extracting Icon", "Info");
                 this.CopyStream(inputStream, output);
 
                 inputStream.Dispose();
                 output.Dispose();
-                this.GetStatusUpdated("Icon Extracted", "Info");
+                this.UpdateStatus("Icon Extracted", "Info");
             }
             catch
             {
-                this.GetStatusUpdated("Error Copying Embedded Resource", "Error");
+                this.UpdateStatus("Error Copying Embedded Resource", "Error");
                 throw;
             }
 
@@ -251,7 +251,7 @@ namespace DCTMBookmark
             }
             catch
             {
-                this.GetStatusUpdated("Error in Copying Icon File", "Error");
+                this.UpdateStatus("Error in Copying Icon File", "Error");
                 throw;
             }
         }
@@ -281,7 +281,7 @@ namespace DCTMBookmark
             }
             catch
             {
-                this.GetStatusUpdated("Error Creating URL File", "Error");
+                this.UpdateStatus("Error Creating URL File", "Error");
                 throw;
             }
         }
@@ -300,36 +300,36 @@ namespace DCTMBookmark
                 {
                     if (this.isNonEC && this.isDesktop)
                     {
-                        this.GetStatusUpdated("Creating Icon for NonEC on Desktop", "Info");
+                        this.UpdateStatus("Creating Icon for NonEC on Desktop", "Info");
                         this.CreateAppShortcut(filePath, this.desktopPath + @"\" + this.nonECLinkName + ".url", this.nonECUrl);
                         counter++;
                     }
                     if (this.isNonEC && this.isIE)
                     {
-                        this.GetStatusUpdated("Creating Icon for NonEC in IE", "Info");
+                        this.UpdateStatus("Creating Icon for NonEC in IE", "Info");
                         this.CreateAppShortcut(filePath, this.ieFavPath + @"\" + this.nonECLinkName + ".url", this.nonECUrl);
                         counter++;
                     }
                     if (this.isEC && this.isDesktop)
                     {
-                        this.GetStatusUpdated("Creating Icon for EC on Desktop", "Info");
+                        this.UpdateStatus("Creating Icon for EC on Desktop", "Info");
                         this.CreateAppShortcut(filePath, this.desktopPath + @"\" + this.ecLinkName + ".url", this.ecUrl);
                         counter++;
                     }
                     if (this.isEC && this.isIE)
                     {
-                        this.GetStatusUpdated("Creating Icon for EC in IE", "Info");
+                        this.UpdateStatus("Creating Icon for EC in IE", "Info");
                         this.CreateAppShortcut(filePath, this.ieFavPath + @"\" + this.ecLinkName + ".url", this.ecUrl);
                         counter++;
                     }
 
                     if (counter == 1)
                     {
-                        this.GetStatusUpdated("Bookmark Created Successfully", "Success");
+                        this.UpdateStatus("Bookmark Created Successfully", "Success");
                     }
                     else
                     {
-                        this.GetStatusUpdated("Bookmarks Created Successfully", "Success");
+                        this.UpdateStatus("Bookmarks Created Successfully", "Success");
                     }
                 }
                 else
@@ -340,7 +340,7 @@ namespace DCTMBookmark
             }
             catch
             {
-                this.GetStatusUpdated("Error Creating Bookmarks", "ErrorEnd");
+                this.UpdateStatus("Error Creating Bookmarks", "ErrorEnd");
             }
         }
     }
