@@ -168,7 +168,7 @@ namespace DCTMBookmark
             if (this.isEC && this.isDesktop) { heavyTasks++; }
             if (this.isEC && this.isIE) { heavyTasks++; }
 
-            this.statusUpdateGradient = (1 * 100) / heavyTasks;
+            this.statusUpdateGradient = 100 / heavyTasks;
         }
 
 
@@ -296,7 +296,7 @@ namespace DCTMBookmark
             try
             {
                 string filePath = this.ExtractFromAssembly();
-                if (filePath != null || !filePath.Equals(""))
+                if (filePath != null && !filePath.Equals(""))
                 {
                     if (this.isNonEC && this.isDesktop)
                     {
