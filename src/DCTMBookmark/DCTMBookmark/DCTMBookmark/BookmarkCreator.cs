@@ -1,7 +1,6 @@
 namespace DCTMBookmark
-    {
+{
     using System;
-    using System.Linq;
     using System.IO;
     using System.Reflection;
     using System.Windows.Forms;
@@ -43,7 +42,7 @@ namespace DCTMBookmark
         public System.Windows.Forms.Label label { get; set; }
 
         /// <summary>
-        /// Physical location of the user courrently logged in
+        /// Desktop folder of the user currently logged in
         /// </summary>
         private string desktopPath { get; set; }
 
@@ -88,12 +87,12 @@ namespace DCTMBookmark
         private string nonECLinkName = "PWCollab NonEC";
 
         /// <summary>
-        // Display name before EC icon on desktop or IE
+        /// Display name before EC icon on desktop or IE
         /// </summary>
         private string ecLinkName = "PWCollab EC";
 
         /// <summary>
-        /// Folder under Desktop to copy logo into
+        /// Folder under My Pictures to copy logo into
         /// </summary>
         private string logoFolderName = "DCTMLogo";
         
